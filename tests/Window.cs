@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace VelroDex.Tests
+{
+    /// <summary>
+    /// Drives the real VelroDex window as a user does, on a copy of sample/
+    /// </summary>
+    internal sealed class Window : IDisposable
+    {
+        public Window()
+        {
+            Project = new TestProject();
+            Form = new SYBEBEX.Check.Desktop.VelroDex();
+            Form.Show();
+            Field<TextBox>("projectLocation").Text = Project.Folder;
+        }
+
+        public SYBEBEX.Check.Desktop.VelroDex Form { get; private set; }
+
+        public TestProject Project { get; private set; }
+
+        public T Field<T>(string name)
+        {
+            return (T)typeof(SYBEBEX.Check.Desktop.VelroDex).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public string Text(string name)
+        {
+            return Field<Control>(name).Text;
+        }
+
+        /// <summary>
+        /// Presses "Examine Model Output" and waits until the button is enabled again.
+        /// </summary>
+        public void Examine(bool reread = false)
+        {
+            Field<CheckBox>("overwriteExisting").Checked = reread;
+            Button examine = Field<Button>("examineModelOutput");
+            examine.PerformClick();
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!examine.Enabled && watch.Elapsed < TimeSpan.FromSeconds(60))
+            {
+                Application.DoEvents();
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Clicks a button and returns the window it opened, or null.
+        /// </summary>
+        public Form Open(string button)
+        {
+            int before = Application.OpenForms.Count;
+            Field<Button>(button).PerformClick();
+            Application.DoEvents();
+            return Application.OpenForms.Count > before ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Close();
+            }
+            Application.DoEvents();
+            Project.Dispose();
+        }
+    }
+}
