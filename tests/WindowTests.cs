@@ -1,4 +1,7 @@
+using System.Linq;
 using System.Windows.Forms;
+using SYBEBEX.OutputProcessor;
+using SYBEBEX.OutputProcessor.Models;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -14,6 +17,82 @@ namespace VelroDex.Tests
             {
                 Assert.Equal("SYBEBEX Error Checker - Version 1.2.0.4 Released July 28, 2015", window.Form.Text);
                 Assert.Equal(12, window.Field<TabControl>("tabControl1").TabPages.Count);
+            }
+        }
+
+        [Fact]
+        public void ExamineReadsEachFileIntoTheDatabase()
+        {
+            using (Window window = new Window())
+            {
+                window.Examine();
+
+                string status = window.Text("mainStatus");
+                foreach (string file in new[] { "output.std", "output.rch", "output.rsv", "hyd.out" })
+                {
+                    Assert.Matches("Finished reading " + file.Replace(".", "\\.") + " in [0-9.]+ seconds", status);
+                }
+                Assert.EndsWith("VelroDex analysis complete. Click each tab to review the model outputs, statistics and warnings.", status);
+                Assert.Equal(100, window.Field<ProgressBar>("progress").Value);
+
+                SYBEBEXOutputContext context = new SYBEBEXOutputContext(window.Project.Folder + "SYBEBEXOutput.sqlite");
+                Assert.Equal(900, context.Read<StdValue>().Single(v => v.Name == "PRECIP").Value);
+                Assert.Equal(12, context.Read<MonthlyBasinValue>().Count);
+                Assert.Equal(4, context.Read<HruOutput>().Count);
+                Assert.Equal(8, context.Read<ReachOutput>().Count);
+                Assert.Equal(4, context.Read<ReservoirOutput>().Count);
+                Assert.Equal(60, context.Read<HydOutput>().Count);
+                Assert.Equal("1.2.0.3", context.GetSetting("VelroDexVersion"));
+            }
+        }
+
+        [Fact]
+        public void ExamineReadsTheFilesAgainOnlyWhenTheBoxIsChecked()
+        {
+            using (Window window = new Window())
+            {
+                window.Examine();
+
+                window.Examine();
+                Assert.Contains("Output files already read. Computing VelroDex analysis...", window.Text("mainStatus"));
+                Assert.DoesNotContain("Finished reading", window.Text("mainStatus"));
+                Assert.Equal("4", window.Text("HRUs"));
+
+                window.Examine(reread: true);
+                Assert.Contains("Finished reading hyd.out", window.Text("mainStatus"));
+                Assert.Equal(4, new SYBEBEXOutputContext(window.Project.Folder + "SYBEBEXOutput.sqlite").Read<HruOutput>().Count);
+            }
+        }
+
+        [Fact]
+        public void AMissingOutputFileShowsTheHint()
+        {
+            using (Window window = new Window())
+            {
+                System.IO.File.Delete(window.Project.Folder + "output.rch");
+
+                window.Examine();
+
+                string status = window.Text("mainStatus");
+                Assert.Contains("output.rch", status);
+                Assert.Contains("Be sure that the project location path provided contains all of your SYBEBEX output files", status);
+                Assert.Equal(0, window.Field<ProgressBar>("progress").Value);
+                Assert.True(window.Field<Button>("examineModelOutput").Enabled);
+            }
+        }
+
+        [Fact]
+        public void AnUnfinishedRunLeavesTheTabsEmpty()
+        {
+            using (Window window = new Window())
+            {
+                window.Project.Write("output.std", " SYBEBEX Sep 2014 VER 2014/Rev 615\n Simulation stopped\n");
+
+                window.Examine();
+
+                Assert.EndsWith("output.std holds no basin values, so the SYBEBEX run looks unfinished. Check that the model ran to its end, then examine the output again.", window.Text("mainStatus"));
+                Assert.Equal("", window.Text("nbyr"));
+                Assert.Equal("0000.0", window.Text("Precip"));
             }
         }
     }
