@@ -60,6 +60,16 @@ namespace VelroDex.Tests
             return Application.OpenForms.Count > before ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
         }
 
+        /// <summary>
+        /// Clicks the header of a grid's column.
+        /// </summary>
+        public void ClickHeader(DataGridView grid, string column)
+        {
+            DataGridViewCellMouseEventArgs click = new DataGridViewCellMouseEventArgs(grid.Columns[column].Index, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+            Application.DoEvents();
+        }
+
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())

@@ -43,6 +43,36 @@ namespace VelroDex.Tests
                 Assert.Equal(4, context.Read<ReservoirOutput>().Count);
                 Assert.Equal(60, context.Read<HydOutput>().Count);
                 Assert.Equal("1.2.0.3", context.GetSetting("VelroDexVersion"));
+
+                Assert.Equal("3", window.Text("nbyr"));
+                Assert.Equal("50", window.Text("area"));
+                Assert.Equal("69.6", window.Text("CN"));
+                Assert.Equal("Surface runoff is 0.83 of total flow, more than 0.8: it may be too high.", window.Text("hydrowarn"));
+                Assert.Equal("9.8", window.Text("ave_biom"));
+                Assert.Equal("Plants have 75 days of water stress a year, more than 60.", window.Text("PlantWarn"));
+                Assert.Equal("90", window.Text("FNO3"));
+                Assert.StartsWith("Soil NO3 grows from 50 to 90 kg/ha", window.Text("NWarn"));
+                Assert.Equal("40", window.Text("FMINP"));
+                Assert.StartsWith("Soil mineral P falls from 100 to 40 kg/ha", window.Text("Pwarn"));
+                Assert.Equal("0.211", window.Text("nrat"));
+                Assert.Equal("The total nitrogen loss is 45 kg/ha, more than 40.", window.Text("nutwarn"));
+                Assert.Equal("Land use AGRR: sediment yield is 39 t/ha, more than 20.", window.Text("lulcwarn"));
+            }
+        }
+
+        [Fact]
+        public void TheLandUseGridSortsByAHeaderClick()
+        {
+            using (Window window = new Window())
+            {
+                window.Examine();
+                DataGridView grid = window.Field<DataGridView>("landuseGrid");
+
+                window.ClickHeader(grid, "Sediment");
+                Assert.Equal("FRSD", grid.Rows[0].Cells["Landuse"].Value);
+                window.ClickHeader(grid, "Sediment");
+                Assert.Equal("AGRR", grid.Rows[0].Cells["Landuse"].Value);
+                Assert.Equal(2, grid.Rows.Count);
             }
         }
 
