@@ -57,6 +57,15 @@ namespace VelroDex.Tests
                 Assert.Equal("0.211", window.Text("nrat"));
                 Assert.Equal("The total nitrogen loss is 45 kg/ha, more than 40.", window.Text("nutwarn"));
                 Assert.Equal("Land use AGRR: sediment yield is 39 t/ha, more than 20.", window.Text("lulcwarn"));
+                Assert.Equal("65.65", window.Text("A_P"));
+                Assert.Equal("Inlets and point sources give 65.65% of the phosphorus, more than 50%: check their loads.", window.Text("pswarn"));
+                Assert.Equal("34.21", window.Text("tsl"));
+                Assert.Equal("The streams lose 34.21% of their water, more than 30%.", window.Text("inwarn"));
+                Assert.Equal("365", window.Text("sed_PS"));
+                Assert.Equal("-4.07", window.Text("SED_ISC"));
+                Assert.Equal("The largest upland sediment yield of an HRU is 60 t/ha, more than 50.", window.Text("sedwarn"));
+                Assert.Equal("1.8", window.Text("FI_Max"));
+                Assert.Equal("Reservoir 1: the final volume is 1.8 times the first, more than 1.5.", window.Text("reswarn"));
             }
         }
 
