@@ -50,12 +50,15 @@ namespace VelroDex.Tests
         }
 
         /// <summary>
-        /// Clicks a button and returns the window it opened, or null.
+        /// Selects the tab of a button, clicks the button and returns the window it opened, or null.
         /// </summary>
         public Form Open(string button)
         {
             int before = Application.OpenForms.Count;
-            Field<Button>(button).PerformClick();
+            Button clicked = Field<Button>(button);
+            Field<TabControl>("tabControl1").SelectedTab = (TabPage)clicked.Parent;
+            Application.DoEvents();
+            clicked.PerformClick();
             Application.DoEvents();
             return Application.OpenForms.Count > before ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
         }
