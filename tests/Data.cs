@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using SYBEBEX.OutputProcessor.Models;
+using Xunit;
 
 namespace VelroDex.Tests
 {
@@ -19,6 +20,21 @@ namespace VelroDex.Tests
                 values.Add(new StdValue { Name = (string)pairs[i], Value = System.Convert.ToDouble(pairs[i + 1]) });
             }
             return values;
+        }
+
+        /// <summary>
+        /// Asserts that there is no warning, or one that holds the text.
+        /// </summary>
+        public static void AssertWarning(string warning, List<string> warnings)
+        {
+            if (warning == null)
+            {
+                Assert.Empty(warnings);
+            }
+            else
+            {
+                Assert.Contains(warning, Assert.Single(warnings));
+            }
         }
 
         public static HruOutput Hru(string landuse, double area, double precip = 100, double surfaceQ = 10, double sediment = 1, int subbasin = 1, int hru = 1)

@@ -162,17 +162,5 @@ namespace VelroDex.Tests
                 "HRU 3 (AGRR, subbasin 2): surface runoff (60 mm) is more than half of precipitation (100 mm).",
                 "HRU 4 (PAST, subbasin 2): surface runoff (40 mm) is more than half of precipitation (70 mm)." }, summary.HRULevelWarnings);
         }
-
-        private static void AssertWarning(string warning, List<string> warnings)
-        {
-            if (warning == null)
-            {
-                Assert.Empty(warnings);
-            }
-            else
-            {
-                Assert.Contains(warning, Assert.Single(warnings));
-            }
-        }
     }
 }

@@ -106,14 +106,7 @@ namespace VelroDex.Tests
         {
             InstreamProcesses instream = Instream(Outlet(sedOut, flowOut, evap, nOut, pOut));
 
-            if (warning == null)
-            {
-                Assert.Empty(instream.Warnings);
-            }
-            else
-            {
-                Assert.Contains(warning, Assert.Single(instream.Warnings));
-            }
+            AssertWarning(warning, instream.Warnings);
         }
 
         [Fact]
@@ -149,14 +142,7 @@ namespace VelroDex.Tests
 
             Assert.Equal(365, sediment.InletSediment);
             Assert.Equal(hruSediment, sediment.MaxUplandSedimentYield);
-            if (warning == null)
-            {
-                Assert.Empty(sediment.Warnings);
-            }
-            else
-            {
-                Assert.Contains(warning, Assert.Single(sediment.Warnings));
-            }
+            AssertWarning(warning, sediment.Warnings);
         }
 
         private static ReservoirOutput Res(int reservoir, int mon, double volume)
