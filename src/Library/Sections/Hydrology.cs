@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -41,14 +42,14 @@ namespace SYBEBEX.Check.Library.Sections
 
             double surface = WaterBalanceRatios.SurfaceRunoffTotalFlow;
             double et = WaterBalanceRatios.ETPrecipitation;
-            Warn(surface > 0.8, "Surface runoff is " + Show(surface) + " of total flow, more than 0.8: it may be too high.");
-            Warn(surface < 0.2, "Surface runoff is " + Show(surface) + " of total flow, less than 0.2: it may be too low.");
-            Warn(et > 0.9, "ET is " + Show(et) + " of precipitation, more than 0.9: it may be too high.");
-            Warn(et < 0.3, "ET is " + Show(et) + " of precipitation, less than 0.3: it may be too low.");
-            Warn(ET > PET, "ET (" + Show(ET) + " mm) is greater than PET (" + Show(PET) + " mm).");
-            Warn(AverageCN > 95, "The average curve number is " + Show(AverageCN) + ", more than 95: it may be too high.");
-            Warn(AverageCN < 35, "The average curve number is " + Show(AverageCN) + ", less than 35: it may be too low.");
-            Warn(WaterBalanceRatios.DeepRechargePrecipitation > 0.2, "Deep aquifer recharge is " + Show(WaterBalanceRatios.DeepRechargePrecipitation) + " of precipitation, more than 0.2: it may be too high.");
+            Warn(surface > 0.8, "Surface runoff is " + Formats.FormatDecimal(surface) + " of total flow, more than 0.8: it may be too high.");
+            Warn(surface < 0.2, "Surface runoff is " + Formats.FormatDecimal(surface) + " of total flow, less than 0.2: it may be too low.");
+            Warn(et > 0.9, "ET is " + Formats.FormatDecimal(et) + " of precipitation, more than 0.9: it may be too high.");
+            Warn(et < 0.3, "ET is " + Formats.FormatDecimal(et) + " of precipitation, less than 0.3: it may be too low.");
+            Warn(ET > PET, "ET (" + Formats.FormatDecimal(ET) + " mm) is greater than PET (" + Formats.FormatDecimal(PET) + " mm).");
+            Warn(AverageCN > 95, "The average curve number is " + Formats.FormatDecimal(AverageCN) + ", more than 95: it may be too high.");
+            Warn(AverageCN < 35, "The average curve number is " + Formats.FormatDecimal(AverageCN) + ", less than 35: it may be too low.");
+            Warn(WaterBalanceRatios.DeepRechargePrecipitation > 0.2, "Deep aquifer recharge is " + Formats.FormatDecimal(WaterBalanceRatios.DeepRechargePrecipitation) + " of precipitation, more than 0.2: it may be too high.");
         }
 
         /// <summary>

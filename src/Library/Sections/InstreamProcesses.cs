@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -49,10 +50,10 @@ namespace SYBEBEX.Check.Library.Sections
             SeepageLoss = Ratio(seepage, water) * 100;
             TotalStreamflowLosses = EvaporationLoss + SeepageLoss;
 
-            Warn(ChannelErosion > 50, "Channel erosion adds " + Show(ChannelErosion.Value) + "% to the sediment from the land, more than 50%.");
-            Warn(TotalStreamflowLosses > 30, "The streams lose " + Show(TotalStreamflowLosses.Value) + "% of their water, more than 30%.");
-            Warn(TotalN > 50, "The streams change the nitrogen load by " + Show(TotalN.Value) + "%, more than 50%.");
-            Warn(TotalP > 50, "The streams change the phosphorus load by " + Show(TotalP.Value) + "%, more than 50%.");
+            Warn(ChannelErosion > 50, "Channel erosion adds " + Formats.FormatDecimal(ChannelErosion.Value) + "% to the sediment from the land, more than 50%.");
+            Warn(TotalStreamflowLosses > 30, "The streams lose " + Formats.FormatDecimal(TotalStreamflowLosses.Value) + "% of their water, more than 30%.");
+            Warn(TotalN > 50, "The streams change the nitrogen load by " + Formats.FormatDecimal(TotalN.Value) + "%, more than 50%.");
+            Warn(TotalP > 50, "The streams change the phosphorus load by " + Formats.FormatDecimal(TotalP.Value) + "%, more than 50%.");
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -33,8 +34,8 @@ namespace SYBEBEX.Check.Library.Sections
 
             foreach (LandUseRow row in LandUseRows)
             {
-                Warn(row.SurfaceQ > 0.5 * row.Precip, "Land use " + row.Landuse + ": surface runoff (" + Show(row.SurfaceQ) + " mm) is more than half of precipitation (" + Show(row.Precip) + " mm).");
-                Warn(row.Sediment > 20, "Land use " + row.Landuse + ": sediment yield is " + Show(row.Sediment) + " t/ha, more than 20.");
+                Warn(row.SurfaceQ > 0.5 * row.Precip, "Land use " + row.Landuse + ": surface runoff (" + Formats.FormatDecimal(row.SurfaceQ) + " mm) is more than half of precipitation (" + Formats.FormatDecimal(row.Precip) + " mm).");
+                Warn(row.Sediment > 20, "Land use " + row.Landuse + ": sediment yield is " + Formats.FormatDecimal(row.Sediment) + " t/ha, more than 20.");
             }
 
             HRULevelWarnings = new List<string>();
@@ -43,11 +44,11 @@ namespace SYBEBEX.Check.Library.Sections
                 string hru = "HRU " + h.Hru + " (" + h.Landuse + ", subbasin " + h.Subbasin + "): ";
                 if (h.Sediment > 50)
                 {
-                    HRULevelWarnings.Add(hru + "sediment yield is " + Show(h.Sediment) + " t/ha, more than 50.");
+                    HRULevelWarnings.Add(hru + "sediment yield is " + Formats.FormatDecimal(h.Sediment) + " t/ha, more than 50.");
                 }
                 if (h.SurfaceQ > 0.5 * h.Precip)
                 {
-                    HRULevelWarnings.Add(hru + "surface runoff (" + Show(h.SurfaceQ) + " mm) is more than half of precipitation (" + Show(h.Precip) + " mm).");
+                    HRULevelWarnings.Add(hru + "surface runoff (" + Formats.FormatDecimal(h.SurfaceQ) + " mm) is more than half of precipitation (" + Formats.FormatDecimal(h.Precip) + " mm).");
                 }
             }
         }

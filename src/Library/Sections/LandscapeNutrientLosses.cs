@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -31,8 +32,8 @@ namespace SYBEBEX.Check.Library.Sections
             p.SolubilityRatio = Ratio(p.SurfaceRunoff, p.TotalLoss);
             PLosses = p;
 
-            Warn(n.TotalLoss > 40, "The total nitrogen loss is " + Show(n.TotalLoss) + " kg/ha, more than 40.");
-            Warn(p.TotalLoss > 5, "The total phosphorus loss is " + Show(p.TotalLoss) + " kg/ha, more than 5.");
+            Warn(n.TotalLoss > 40, "The total nitrogen loss is " + Formats.FormatDecimal(n.TotalLoss) + " kg/ha, more than 40.");
+            Warn(p.TotalLoss > 5, "The total phosphorus loss is " + Formats.FormatDecimal(p.TotalLoss) + " kg/ha, more than 5.");
         }
 
         /// <summary>

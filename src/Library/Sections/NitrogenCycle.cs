@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -31,10 +32,10 @@ namespace SYBEBEX.Check.Library.Sections
             ResidueMineralization = Std(std, "MIN FROM FRESH ORG N");
 
             bool no3 = InitialNO3 > 0;
-            Warn(no3 && FinalNO3 > 1.5 * InitialNO3, "Soil NO3 grows from " + Show(InitialNO3) + " to " + Show(FinalNO3) + " kg/ha, more than 1.5 times: too much nitrogen may be applied.");
-            Warn(no3 && FinalNO3 < 0.5 * InitialNO3, "Soil NO3 falls from " + Show(InitialNO3) + " to " + Show(FinalNO3) + " kg/ha, less than half: too little nitrogen may be applied.");
-            Warn(InitialOrgN > 0 && FinalOrgN < 0.8 * InitialOrgN, "Soil organic N falls from " + Show(InitialOrgN) + " to " + Show(FinalOrgN) + " kg/ha, less than 0.8 times.");
-            Warn(TotalFertilizerN > 0 && Denitrification > 0.5 * TotalFertilizerN, "Denitrification (" + Show(Denitrification) + " kg/ha) is more than half of the fertilizer N (" + Show(TotalFertilizerN) + " kg/ha).");
+            Warn(no3 && FinalNO3 > 1.5 * InitialNO3, "Soil NO3 grows from " + Formats.FormatDecimal(InitialNO3) + " to " + Formats.FormatDecimal(FinalNO3) + " kg/ha, more than 1.5 times: too much nitrogen may be applied.");
+            Warn(no3 && FinalNO3 < 0.5 * InitialNO3, "Soil NO3 falls from " + Formats.FormatDecimal(InitialNO3) + " to " + Formats.FormatDecimal(FinalNO3) + " kg/ha, less than half: too little nitrogen may be applied.");
+            Warn(InitialOrgN > 0 && FinalOrgN < 0.8 * InitialOrgN, "Soil organic N falls from " + Formats.FormatDecimal(InitialOrgN) + " to " + Formats.FormatDecimal(FinalOrgN) + " kg/ha, less than 0.8 times.");
+            Warn(TotalFertilizerN > 0 && Denitrification > 0.5 * TotalFertilizerN, "Denitrification (" + Formats.FormatDecimal(Denitrification) + " kg/ha) is more than half of the fertilizer N (" + Formats.FormatDecimal(TotalFertilizerN) + " kg/ha).");
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -28,9 +29,9 @@ namespace SYBEBEX.Check.Library.Sections
             ResidueMineralization = Std(std, "MIN FROM FRESH ORG P");
 
             bool minP = InitialMinP > 0;
-            Warn(minP && FinalMinP > 1.5 * InitialMinP, "Soil mineral P grows from " + Show(InitialMinP) + " to " + Show(FinalMinP) + " kg/ha, more than 1.5 times: too much phosphorus may be applied.");
-            Warn(minP && FinalMinP < 0.5 * InitialMinP, "Soil mineral P falls from " + Show(InitialMinP) + " to " + Show(FinalMinP) + " kg/ha, less than half: too little phosphorus may be applied.");
-            Warn(InitialOrgP > 0 && FinalOrgP < 0.8 * InitialOrgP, "Soil organic P falls from " + Show(InitialOrgP) + " to " + Show(FinalOrgP) + " kg/ha, less than 0.8 times.");
+            Warn(minP && FinalMinP > 1.5 * InitialMinP, "Soil mineral P grows from " + Formats.FormatDecimal(InitialMinP) + " to " + Formats.FormatDecimal(FinalMinP) + " kg/ha, more than 1.5 times: too much phosphorus may be applied.");
+            Warn(minP && FinalMinP < 0.5 * InitialMinP, "Soil mineral P falls from " + Formats.FormatDecimal(InitialMinP) + " to " + Formats.FormatDecimal(FinalMinP) + " kg/ha, less than half: too little phosphorus may be applied.");
+            Warn(InitialOrgP > 0 && FinalOrgP < 0.8 * InitialOrgP, "Soil organic P falls from " + Formats.FormatDecimal(InitialOrgP) + " to " + Formats.FormatDecimal(FinalOrgP) + " kg/ha, less than 0.8 times.");
         }
 
         /// <summary>

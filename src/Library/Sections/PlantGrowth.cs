@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -32,7 +33,7 @@ namespace SYBEBEX.Check.Library.Sections
             WarnStress(TempStressDays, "temperature");
             WarnStress(NStressDays, "nitrogen");
             WarnStress(PStressDays, "phosphorus");
-            Warn(AvgBiomass > 0 && AvgYield == 0, "Plants grow " + Show(AvgBiomass) + " t/ha of biomass but yield nothing: check the harvest operations.");
+            Warn(AvgBiomass > 0 && AvgYield == 0, "Plants grow " + Formats.FormatDecimal(AvgBiomass) + " t/ha of biomass but yield nothing: check the harvest operations.");
         }
 
         /// <summary>
@@ -97,7 +98,7 @@ namespace SYBEBEX.Check.Library.Sections
 
         private void WarnStress(double days, string kind)
         {
-            Warn(days > 60, "Plants have " + Show(days) + " days of " + kind + " stress a year, more than 60.");
+            Warn(days > 60, "Plants have " + Formats.FormatDecimal(days) + " days of " + kind + " stress a year, more than 60.");
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -55,7 +56,7 @@ namespace SYBEBEX.Check.Library.Sections
 
         private void WarnShare(double share, string kind)
         {
-            Warn(share > 50, "Inlets and point sources give " + Show(share) + "% of the " + kind + ", more than 50%: check their loads.");
+            Warn(share > 50, "Inlets and point sources give " + Formats.FormatDecimal(share) + "% of the " + kind + ", more than 50%: check their loads.");
         }
     }
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -41,10 +42,10 @@ namespace SYBEBEX.Check.Library.Sections
             foreach (ReservoirRow row in ReservoirRows)
             {
                 string reservoir = "Reservoir " + row.Reservoir + ": ";
-                Warn(row.SedimentTrapping < 0, reservoir + "sediment trapping is " + Show(row.SedimentTrapping) + "%, below 0: more sediment leaves than enters.");
-                Warn(row.VolumeRatio > 1.5, reservoir + "the final volume is " + Show(row.VolumeRatio) + " times the first, more than 1.5.");
-                Warn(row.VolumeRatio < 0.5, reservoir + "the final volume is " + Show(row.VolumeRatio) + " times the first, less than 0.5.");
-                Warn(row.FractionEmpty > 0.1, reservoir + "it is empty in " + Show(row.FractionEmpty) + " of the time steps, more than 0.1.");
+                Warn(row.SedimentTrapping < 0, reservoir + "sediment trapping is " + Formats.FormatDecimal(row.SedimentTrapping) + "%, below 0: more sediment leaves than enters.");
+                Warn(row.VolumeRatio > 1.5, reservoir + "the final volume is " + Formats.FormatDecimal(row.VolumeRatio) + " times the first, more than 1.5.");
+                Warn(row.VolumeRatio < 0.5, reservoir + "the final volume is " + Formats.FormatDecimal(row.VolumeRatio) + " times the first, less than 0.5.");
+                Warn(row.FractionEmpty > 0.1, reservoir + "it is empty in " + Formats.FormatDecimal(row.FractionEmpty) + " of the time steps, more than 0.1.");
             }
         }
 

@@ -59,13 +59,5 @@ namespace SYBEBEX.Check.Library.Sections
         {
             return denominator == 0 ? 0 : numerator / denominator;
         }
-
-        /// <summary>
-        /// Writes a number in a warning.
-        /// </summary>
-        protected static string Show(double value)
-        {
-            return value.ToString("#,##0.##");
-        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using SYBEBEX.Check.Desktop.Helpers;
 using SYBEBEX.OutputProcessor.Models;
 
 namespace SYBEBEX.Check.Library.Sections
@@ -25,10 +26,10 @@ namespace SYBEBEX.Check.Library.Sections
             InletSediment = pointSources.PointSourceInletLoad.Sediment;
             InStreamSedimentChange = instream.InstreamSedimentChange;
 
-            Warn(MaxUplandSedimentYield > 50, "The largest upland sediment yield of an HRU is " + Show(MaxUplandSedimentYield) + " t/ha, more than 50.");
-            Warn(AvgUplandSedimentYield > 20, "The average upland sediment yield is " + Show(AvgUplandSedimentYield) + " t/ha, more than 20.");
+            Warn(MaxUplandSedimentYield > 50, "The largest upland sediment yield of an HRU is " + Formats.FormatDecimal(MaxUplandSedimentYield) + " t/ha, more than 50.");
+            Warn(AvgUplandSedimentYield > 20, "The average upland sediment yield is " + Formats.FormatDecimal(AvgUplandSedimentYield) + " t/ha, more than 20.");
             Warn(InStreamSedimentChange.HasValue && Math.Abs(InStreamSedimentChange.Value) > AvgUplandSedimentYield,
-                "The in-stream sediment change (" + Show(InStreamSedimentChange.GetValueOrDefault()) + " t/ha) is larger than the average upland sediment yield (" + Show(AvgUplandSedimentYield) + " t/ha).");
+                "The in-stream sediment change (" + Formats.FormatDecimal(InStreamSedimentChange.GetValueOrDefault()) + " t/ha) is larger than the average upland sediment yield (" + Formats.FormatDecimal(AvgUplandSedimentYield) + " t/ha).");
         }
 
         /// <summary>
