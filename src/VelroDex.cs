@@ -475,14 +475,15 @@ namespace SYBEBEX.Check.Desktop
 
         /// <summary>
         /// This runs on a background thread. Stages are announced through ReportProgress, and the
-        /// handler for those reports updates the bar.
+        /// handler for those reports updates the bar. The box's value comes in as the argument, and
+        /// the status box is written through Invoke on the window's thread.
         /// </summary>
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             //will tell us to overwrite existing database
-            bool reLoad = overwriteExisting.Checked;
+            bool reLoad = (bool)e.Argument;
             //show user friendly initializing information
-            mainStatus.Text = _p.Start();
+            Invoke((MethodInvoker)(() => mainStatus.Text = _p.Start()));
             //time each file read progress
             Benchmarker timer = new Benchmarker();
             //load the configuration from the partial results table
@@ -493,7 +494,7 @@ namespace SYBEBEX.Check.Desktop
                 // exception leaves DoWork before SetVelroDexStatus runs, so the next run fails
                 // the version test and parses again.
                 _p.RemoveVelroDexVersion();
-                this.mainStatus.Text = this.mainStatus.Text + Environment.NewLine + "Reading output.std...";
+                Invoke((MethodInvoker)(() => this.mainStatus.Text = this.mainStatus.Text + Environment.NewLine + "Reading output.std..."));
                 timer.Start();
                 //load the database
                 SYBEBEXOutputContext.LoadDatabase(config.FilePath, true);
@@ -533,7 +534,7 @@ namespace SYBEBEX.Check.Desktop
             }
             else
             {
-                this.mainStatus.Text = this.mainStatus.Text + Environment.NewLine + "Output files already read. Computing VelroDex analysis...";
+                Invoke((MethodInvoker)(() => this.mainStatus.Text = this.mainStatus.Text + Environment.NewLine + "Output files already read. Computing VelroDex analysis..."));
                 // 81 matches none of the progress constants, so the switch falls to default and
                 // adds no status line. The bar still moves to 81, and this branch has already
                 // written its own message.
@@ -579,7 +580,7 @@ namespace SYBEBEX.Check.Desktop
             // A new Processor is built for each click, so the project path and results of an
             // earlier run are not reused.
             _p = new Processor(projectLocation.Text);
-            backgroundWorker.RunWorkerAsync();
+            backgroundWorker.RunWorkerAsync(overwriteExisting.Checked);
         }
 
         #endregion

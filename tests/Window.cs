@@ -13,6 +13,8 @@ namespace VelroDex.Tests
     {
         public Window()
         {
+            // As under a debugger: a control touched from the worker thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Project = new TestProject();
             Form = new SYBEBEX.Check.Desktop.VelroDex();
             Form.Show();
